@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfApplication3_xamdockWinforms
+{
+    public partial class App : Application
+    {
+    }
+}
